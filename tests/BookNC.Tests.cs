@@ -82,9 +82,10 @@ namespace BookNC.Tests
 			return (DataTable)((DataGridView)book.Controls["DataGridView1"]).DataSource;
 		}
 
-		static void Sub_save(BookForm book)
+		// Clicks Save and returns the caption of the error box that it shows, if any.
+		static string Sub_save(BookForm book)
 		{
-			((Button)book.Controls["Sbutton1"]).PerformClick();
+			return Sub_answer("OK", ((Button)book.Controls["Sbutton1"]).PerformClick);
 		}
 		#endregion
 
@@ -166,7 +167,7 @@ namespace BookNC.Tests
 			BookForm book = Sub_book("BookToolStripMenuItem");
 			Sub_table(book).Rows.Add(null, "Ann Lee", "1 Elm Road", "555-0101");
 			Sub_table(book).Rows.Add(null, "Bob Ray", "2 Oak Lane", "555-0102");
-			Sub_save(book);
+			Assert.IsNull(Sub_save(book));
 
 			book = Sub_book("ToolStripBook");
 			DataRow[] rows = Sub_table(book).Select("Name IS NOT NULL", "Name");
@@ -175,7 +176,7 @@ namespace BookNC.Tests
 			Assert.AreEqual(2, rows.Length);
 
 			Sub_table(book).Rows.Add(null, null, "3 Ash Street", null);
-			Assert.AreEqual(MainForm.MainForm_cl.Title, Sub_answer("OK", () => Sub_save(book)));
+			Assert.AreEqual(MainForm.MainForm_cl.Title, Sub_save(book));
 			Assert.AreEqual(1, Sub_table(book).Select("Address = '3 Ash Street'").Length);
 
 			book = Sub_book("PictureBoxB");
@@ -191,7 +192,7 @@ namespace BookNC.Tests
 			grid.BeginEdit(true);
 			grid.EditingControl.Text = "Cy Moss";
 			grid.EndEdit();
-			Assert.IsNull(Sub_answer("OK", () => Sub_save(book)));
+			Assert.IsNull(Sub_save(book));
 
 			book = Sub_book("ToolStripBook");
 			Assert.AreEqual(new[] { "Cy Moss" }, Sub_table(book).Select().Where(r => r.RowState != DataRowState.Added).Select(r => r["Name"]).ToArray());
