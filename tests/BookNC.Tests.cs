@@ -157,8 +157,7 @@ namespace BookNC.Tests
 		BookForm Sub_book(string entry)
 		{
 			Sub_entry(entry)();
-			BookForm book = Application.OpenForms.OfType<BookForm>().Last();
-			return book;
+			return Application.OpenForms.OfType<BookForm>().Last();
 		}
 
 		[Test]
@@ -171,9 +170,9 @@ namespace BookNC.Tests
 
 			book = Sub_book("ToolStripBook");
 			DataRow[] rows = Sub_table(book).Select("Name IS NOT NULL", "Name");
+			Assert.AreEqual(2, rows.Length);
 			Assert.AreEqual(new object[] { "Ann Lee", "1 Elm Road", "555-0101" }, rows[0].ItemArray.Skip(1).ToArray());
 			Assert.AreEqual(new object[] { "Bob Ray", "2 Oak Lane", "555-0102" }, rows[1].ItemArray.Skip(1).ToArray());
-			Assert.AreEqual(2, rows.Length);
 
 			Sub_table(book).Rows.Add(null, null, "3 Ash Street", null);
 			Assert.AreEqual(MainForm.MainForm_cl.Title, Sub_save(book));
