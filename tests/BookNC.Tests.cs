@@ -126,30 +126,29 @@ namespace BookNC.Tests
 		#endregion
 
 		#region C) Intro and About
+		// Each entry opens one window of type T, and its Done button closes it.
+		void Sub_opens_and_Done_closes<T>(params string[] entries) where T : Form
+		{
+			foreach (string entry in entries)
+			{
+				Sub_entry(entry)();
+				T window = Sub_opened<T>();
+				Assert.IsNotNull(window, entry);
+				Sub_control<Button>(window, "Dbutton1").PerformClick();
+				Assert.IsNull(Sub_opened<T>(), entry);
+			}
+		}
+
 		[Test]
 		public void Intro_opens_from_each_entry_and_Done_closes_it()
 		{
-			foreach (string entry in new[] { "IntroToolStripMenuItem1", "ToolStripIntro", "PictureBoxI" })
-			{
-				Sub_entry(entry)();
-				Intro intro = Sub_opened<Intro>();
-				Assert.IsNotNull(intro, entry);
-				Sub_control<Button>(intro, "Dbutton1").PerformClick();
-				Assert.IsNull(Sub_opened<Intro>(), entry);
-			}
+			Sub_opens_and_Done_closes<Intro>("IntroToolStripMenuItem1", "ToolStripIntro", "PictureBoxI");
 		}
 
 		[Test]
 		public void About_opens_from_each_entry_and_Done_closes_it()
 		{
-			foreach (string entry in new[] { "AboutToolStripMenuItem", "ToolStripAbout", "PictureBoxA" })
-			{
-				Sub_entry(entry)();
-				AboutB about = Sub_opened<AboutB>();
-				Assert.IsNotNull(about, entry);
-				Sub_control<Button>(about, "Dbutton1").PerformClick();
-				Assert.IsNull(Sub_opened<AboutB>(), entry);
-			}
+			Sub_opens_and_Done_closes<AboutB>("AboutToolStripMenuItem", "ToolStripAbout", "PictureBoxA");
 		}
 		#endregion
 
