@@ -48,7 +48,7 @@ namespace BookNC
         private System.Windows.Forms.Label LabelC3;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label LabelC2;
-        private System.Windows.Forms.ToolStripSeparator toolStripButton1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
 
 
         private System.ComponentModel.IContainer components = null;
@@ -237,7 +237,7 @@ namespace BookNC
             this.ExitToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.ToolStripBook = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripIntro = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.ToolStripAbout = new System.Windows.Forms.ToolStripButton();
@@ -331,7 +331,7 @@ namespace BookNC
             // 
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.ToolStripBook,
-            this.toolStripButton1,
+            this.toolStripSeparator2,
             this.ToolStripIntro,
             this.toolStripSeparator3,
             this.ToolStripAbout,
@@ -354,10 +354,10 @@ namespace BookNC
             this.ToolStripBook.Size = new System.Drawing.Size(62, 45);
             this.ToolStripBook.Click += new System.EventHandler(this.ToolStripBook_Click);
             // 
-            // toolStripButton1
+            // toolStripSeparator2
             // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(6, 48);
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 48);
             // 
             // ToolStripIntro
             // 
