@@ -119,9 +119,9 @@ namespace BookNC
             PictureBoxE.Top = this.PictureBoxB.Height * 17 / 3;
 
             this.LabelC1.Top = this.PictureBoxB.Height * 7;
-            LabelC1.Text = "Computer: " + Environment.MachineName.ToString();
+            LabelC1.Text = "Computer: " + Environment.MachineName;
             this.LabelC2.Top = this.PictureBoxB.Height * 7 + LabelC1.Height;
-            LabelC2.Text = "Owner: " + Environment.UserName.ToString();
+            LabelC2.Text = "Owner: " + Environment.UserName;
             this.LabelC3.Top = this.PictureBoxB.Height * 7 + LabelC1.Height*3;
             LabelC3.Text = "Time: " + DateTime.Now.ToLongTimeString();
 
